@@ -1,0 +1,6 @@
+namespace Braroro.Elvovia.TC.Omnia.OmniaServerGateway.Events.DataModel
+{
+  public class EventAgentArgs
+  {
+  }
+}
